@@ -28,10 +28,7 @@ public class UpdaterTests
     {
         Directory.CreateDirectory(Www);
         File.WriteAllText(Path.Combine(Www, "AutoUpdate.xml"), UpdateXml);
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        int port = FreePort();
         HttpListener listener = new HttpListener();
         listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         listener.Start();
@@ -60,6 +57,15 @@ public class UpdaterTests
         thread.IsBackground = true;
         thread.Start();
         return "http://127.0.0.1:" + port;
+    }
+
+    private static int FreePort()
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
     }
 
     private static string WriteConfig(string updateTime)
@@ -99,10 +105,7 @@ public class UpdaterTests
         Assert.Equal("first line|second line", PubMethod.Desc);
         PubMethod.configPath = WriteConfig("2026-12-14 10:00:00");
         Assert.False(PubMethod.HasUpdate());
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        PubMethod.dirDownPath = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        PubMethod.dirDownPath = "http://127.0.0.1:" + FreePort();
         PubMethod.configPath = WriteConfig("2026-01-01 00:00:00");
         Assert.False(PubMethod.HasUpdate());
     }
