@@ -151,8 +151,10 @@ namespace BRAVONEX
             dataSet.Locale = System.Globalization.CultureInfo.InvariantCulture;
             try
             {
-                Stream stream = client.OpenRead(requestUriString);
-                dataSet.ReadXml(stream);
+                using (Stream stream = client.OpenRead(requestUriString))
+                {
+                    dataSet.ReadXml(stream);
+                }
                 DataTable table = dataSet.Tables["UpdateFileList"];
                 StringBuilder sb_2 = new StringBuilder();
                 StringBuilder sb_3 = new StringBuilder();
@@ -179,6 +181,10 @@ namespace BRAVONEX
             catch
             {
                 this.UpdateClose();
+            }
+            finally
+            {
+                client.Dispose();
             }
         }
 
