@@ -19,10 +19,10 @@ namespace BRAVONEX
         private static string filePath;
         private static string PATH = AppDomain.CurrentDomain.BaseDirectory;
         private string id;
-        public FrmUpdate(string id1)
+        public FrmUpdate(string id)
         {
             this.InitializeComponent();
-            this.id = id1;
+            this.id = id;
             if (this.id == "main")
             {
                 string text = "";
@@ -43,22 +43,22 @@ namespace BRAVONEX
                     this.deg_yytime.Text = "已用时间：00:00";
                     timer.Interval = 1000;
                     timer.Enabled = true;
-                    int ms = 0;
-                    int fz = 0;
-                    timer.Tick += delegate(object a, EventArgs x)
+                    int seconds = 0;
+                    int minutes = 0;
+                    timer.Tick += delegate(object sender, EventArgs args)
                     {
-                        ms++;
-                        if (ms == 60)
+                        seconds++;
+                        if (seconds == 60)
                         {
-                            ms = 0;
-                            fz++;
+                            seconds = 0;
+                            minutes++;
                         }
-                        this.deg_yytime.Text = "已用时间：" + ((fz >= 10) ? fz.ToString() : ("0" + fz.ToString())) + ":" + ((ms >= 10) ? ms.ToString() : ("0" + ms.ToString()));
+                        this.deg_yytime.Text = "已用时间：" + ((minutes >= 10) ? minutes.ToString() : ("0" + minutes.ToString())) + ":" + ((seconds >= 10) ? seconds.ToString() : ("0" + seconds.ToString()));
                     };
                     this.CoreUpdata.Enabled = false;
                     DownloadHelper.WebLoad(this.ProgressLoad, this.deg_web);
-                    Thread thread2 = new Thread(new ThreadStart(this.DownLoad));
-                    thread2.Start();
+                    Thread thread = new Thread(new ThreadStart(this.DownLoad));
+                    thread.Start();
                 };
             }
         }
@@ -72,16 +72,16 @@ namespace BRAVONEX
             this.SleepInvoke(1);
             this.dSkinPanel1.Invoke(new MethodInvoker(() => { dSkinPanel1.Visible = false; }));
         }
-        public void InvokeString(string srt)
+        public void InvokeString(string text)
         {
             if (this.dSkinLabel2 != null)
             {
-                this.dSkinLabel2.Invoke(new MethodInvoker(() => { this.dSkinLabel2.Text = srt; }));
+                this.dSkinLabel2.Invoke(new MethodInvoker(() => { this.dSkinLabel2.Text = text; }));
             }
         }
-        public void SleepInvoke(int a)
+        public void SleepInvoke(int times)
         {
-            for (int i = 0; i < a; i++)
+            for (int i = 0; i < times; i++)
             {
                 Thread.Sleep(300);
             }
@@ -94,9 +94,9 @@ namespace BRAVONEX
         public static string GetFileName(string path)
         {
             string fileName = string.Empty;
-            int position1 = path.LastIndexOf('/');
-            int position2 = path.LastIndexOf('\\');
-            int position = Math.Max(position1, position2);
+            int slashPosition = path.LastIndexOf('/');
+            int backslashPosition = path.LastIndexOf('\\');
+            int position = Math.Max(slashPosition, backslashPosition);
             if (position < 0)
                 fileName = path;
             else
@@ -156,26 +156,26 @@ namespace BRAVONEX
                     dataSet.ReadXml(stream);
                 }
                 DataTable table = dataSet.Tables["UpdateFileList"];
-                StringBuilder sb_2 = new StringBuilder();
-                StringBuilder sb_3 = new StringBuilder();
+                StringBuilder fileNameBuilder = new StringBuilder();
+                StringBuilder filePathBuilder = new StringBuilder();
                 count = table.Rows.Count;
                 for (int j = 0; j < table.Rows.Count; j++)
                 {
                     if (j == 0)
                     {
-                        sb_2.Append(table.Rows[j]["UpdateFile"].ToString());
-                        sb_3.Append(table.Rows[j]["FilePath"].ToString());
+                        fileNameBuilder.Append(table.Rows[j]["UpdateFile"].ToString());
+                        filePathBuilder.Append(table.Rows[j]["FilePath"].ToString());
                     }
                     else
                     {
-                        sb_2.Append("," + table.Rows[j]["UpdateFile"].ToString());
-                        sb_3.Append("," + table.Rows[j]["FilePath"].ToString());
+                        fileNameBuilder.Append("," + table.Rows[j]["UpdateFile"].ToString());
+                        filePathBuilder.Append("," + table.Rows[j]["FilePath"].ToString());
                     }
                 }
-                if (sb_2 != null)
+                if (fileNameBuilder != null)
                 {
-                    fileNames = sb_2.ToString().Split(new char[] { ',' });
-                    filePaths = sb_3.ToString().Split(new char[] { ',' });
+                    fileNames = fileNameBuilder.ToString().Split(new char[] { ',' });
+                    filePaths = filePathBuilder.ToString().Split(new char[] { ',' });
                 }
             }
             catch
@@ -202,10 +202,10 @@ namespace BRAVONEX
                 }
                 else
                 {
-                    XmlElement element2 = document.CreateElement("add");
-                    element2.SetAttribute("key", appKey);
-                    element2.SetAttribute("value", appValue);
-                    node.AppendChild(element2);
+                    XmlElement newElement = document.CreateElement("add");
+                    newElement.SetAttribute("key", appKey);
+                    newElement.SetAttribute("value", appValue);
+                    node.AppendChild(newElement);
                 }
                 document.Save(path);
             }
