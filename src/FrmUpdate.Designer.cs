@@ -332,7 +332,7 @@ namespace BRAVONEX
             this.NormalBox.PressBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(122)))), ((int)(((byte)(204)))));
             this.SystemButtonsOffset = new System.Drawing.Point(3, 7);
             this.Text = "更新程序";
-            this.Load += new System.EventHandler(this.UPClient_Load);
+            this.Load += new System.EventHandler(this.FrmUpdate_Load);
             this.dSkinPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

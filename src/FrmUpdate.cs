@@ -137,7 +137,7 @@ namespace BRAVONEX
             this.UpdateClose();
         }
 
-        private void UPClient_Load(object sender, EventArgs e)
+        private void FrmUpdate_Load(object sender, EventArgs e)
         {
             Thread thread = new Thread(new ThreadStart(this.LoginLoad));
             thread.Start();
